@@ -1,0 +1,8 @@
+namespace ParkingGame.Traffic_v2
+{
+	public enum Direction
+	{
+		Forward,
+		Backward
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace ParkingGame.Traffic_v2
+{
+	public class TrafficPoint : MonoBehaviour
+	{
+	}
+}
