@@ -13,6 +13,8 @@ namespace UnityEngine
 			this.y = y;
 			this.z = z;
 		}
+
+		public override string ToString() => $"({x}, {y}, {z})";
 	}
 
 	public class MonoBehaviour
